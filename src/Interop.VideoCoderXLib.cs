@@ -173,6 +173,24 @@ namespace VideoCoderXLib {
 			return;
 		}
 
+		event _DVideoCoderXEvents_convertRunningEventHandler _DVideoCoderXEvents_Event.convertRunning {
+			add {
+				add_convertRunning(value);
+			}
+			remove {
+				remove_convertRunning(value);
+			}
+		}
+
+		event _DVideoCoderXEvents_finsihTranscodeEventHandler _DVideoCoderXEvents_Event.finsihTranscode {
+			add {
+				add_finsihTranscode(value);
+			}
+			remove {
+				remove_finsihTranscode(value);
+			}
+		}
+
 		/// <summary>
 		/// The cast throws InvalidCastException if the object does not implement
 		/// IConnectionPointContainer. Nothing is advised until the first handler is added.
@@ -180,6 +198,27 @@ namespace VideoCoderXLib {
 		public _DVideoCoderXEvents_EventProvider(object container) {
 			// Query for IConnectionPointContainer
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
+		}
+
+		/// <summary>
+		/// Ends every subscription that remains and releases the connection point, as the remove
+		/// methods do after the last handler. With nothing subscribed it does nothing.
+		/// </summary>
+		public void Finalize() {
+			lock (this) {
+				if ((m_ConnectionPoint != null)
+				) {
+					int count = m_aEventSinkHelpers.Count;
+					for (int i = 0;(i < count);i = (i + 1)) {
+						_DVideoCoderXEvents_SinkHelper sinkHelper = (_DVideoCoderXEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			return;
 		}
 
 		public void Dispose() {
@@ -429,5 +468,9 @@ namespace VideoCoderXLib {
 		[System.Runtime.InteropServices.PreserveSigAttribute()]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
 		public virtual extern string getErrorAt(int index);
+		[method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern event VideoCoderXLib._DVideoCoderXEvents_convertRunningEventHandler convertRunning;
+		[method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+		public virtual extern event VideoCoderXLib._DVideoCoderXEvents_finsihTranscodeEventHandler finsihTranscode;
 	}
 }

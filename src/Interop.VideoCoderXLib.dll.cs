@@ -262,4 +262,24 @@ namespace VideoCoderXLib {
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DVideoCoderXEvents_finsihTranscodeEventHandler();
+    /// <summary>
+    /// Managed view of the control's events. The runtime serves these events on an RCW through
+    /// the provider named in ComEventInterface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(VideoCoderXLib._DVideoCoderXEvents), typeof(VideoCoderXLib._DVideoCoderXEvents_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DVideoCoderXEvents_Event {
+        event VideoCoderXLib._DVideoCoderXEvents_convertRunningEventHandler convertRunning;
+        event VideoCoderXLib._DVideoCoderXEvents_finsihTranscodeEventHandler finsihTranscode;
+    }
+    /// <summary>
+    /// Coclass interface: callers hold the control as VideoCoderX, and new VideoCoderX() creates
+    /// VideoCoderXClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("BEF2B5BE-0309-4A25-8A15-E03B0F7E2D20")]
+    [System.Runtime.InteropServices.CoClass(typeof(VideoCoderXLib.VideoCoderXClass))]
+    public interface VideoCoderX : VideoCoderXLib._DVideoCoderX, VideoCoderXLib._DVideoCoderXEvents_Event {
+    }
 }
