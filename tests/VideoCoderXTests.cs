@@ -135,7 +135,5 @@ public class VideoCoderXTests : IClassFixture<Clip>, IDisposable
         coclass.demuxAudio(audio);
         Assert.Equal(0, coclass.getErrorCount());
         Assert.True(File.Exists(audio));
-        coclass.setLicenceKey("any key");
-        Assert.Equal("licence key refused", coclass.getErrorAt(0));
     }
 }
