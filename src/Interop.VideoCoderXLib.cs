@@ -60,12 +60,10 @@ namespace VideoCoderXLib {
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
 
 		private void Init() {
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
 			// Identifier of the outgoing events interface on the native object.
 			// FindConnectionPoint fails if the object does not offer it.
-			System.Guid tmp2 = new System.Guid(new byte[] { 100, 102, 93, 120, 152, 19, 79, 78, 172, 189, 225, 137, 70, 237, 60, 253 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+			System.Guid eventsInterfaceId = typeof(VideoCoderXLib._DVideoCoderXEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out m_ConnectionPoint);
 			// The list is created together with the connection point, so both are null or both are
 			// set. The add methods test one field and the remove methods test the other, and they
 			// rely on this.
@@ -83,13 +81,11 @@ namespace VideoCoderXLib {
 					Init();
 				}
 				_DVideoCoderXEvents_SinkHelper sinkHelper = new _DVideoCoderXEvents_SinkHelper();
-				int cookie = 0;
 				// Advise runs before the delegate is stored, so an event the native object raises
 				// in that gap finds a null delegate in this helper and is dropped.
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
 				// The cookie is the only link from this helper to its native subscription, and
 				// Unadvise needs it to end that subscription.
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_convertRunningDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -139,9 +135,7 @@ namespace VideoCoderXLib {
 					Init();
 				}
 				_DVideoCoderXEvents_SinkHelper sinkHelper = new _DVideoCoderXEvents_SinkHelper();
-				int cookie = 0;
-				m_ConnectionPoint.Advise(sinkHelper, out cookie);
-				sinkHelper.m_dwCookie = cookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_finsihTranscodeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
