@@ -226,8 +226,8 @@ namespace VideoCoderXLib {
 	[System.Runtime.InteropServices.GuidAttribute("0E8454F2-3644-483F-999E-C096A5F791BA")]
 	[System.Runtime.InteropServices.ComImportAttribute()]
 	[System.Runtime.InteropServices.ComSourceInterfacesAttribute("VideoCoderXLib._DVideoCoderXEvents\0\0")]
-	[System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
-	[System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
+	[System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public class VideoCoderXClass : VideoCoderXLib._DVideoCoderX, VideoCoderXLib.VideoCoderX, VideoCoderXLib._DVideoCoderXEvents_Event {
 		/// <summary>
 		/// Each DispId must match the dispatch id in the native control's type library, because
