@@ -20,10 +20,10 @@ namespace VideoCoderXLib {
 		/// Called by the native object. The byte is passed to the handler unchanged, so its range
 		/// is 0 to 255.
 		/// </summary>
-		public void convertRunning(System.Byte a) {
+		public void convertRunning(System.Byte Progression) {
 			if ((m_convertRunningDelegate != null)
 			) {
-				m_convertRunningDelegate(a);
+				m_convertRunningDelegate(Progression);
 			}
 			return;
 		}
