@@ -41,8 +41,8 @@ public class VideoCoderXTests : IClassFixture<Clip>, IDisposable
     // As a caller releases the control; Mono crashes at exit on COM objects left subscribed.
     public void Dispose() { standIn.Release(); }
 
-    void A(byte percent) { calls.Add("A"); }
-    void B(byte percent) { calls.Add("B"); }
+    void FirstProgress(byte percent) { calls.Add("first"); }
+    void SecondProgress(byte percent) { calls.Add("second"); }
     void Finished() { calls.Add("finished"); }
 
     [Fact]
@@ -63,24 +63,24 @@ public class VideoCoderXTests : IClassFixture<Clip>, IDisposable
     [Fact]
     public void RemovingOneOfTwoProgressHandlersStopsOnlyThatOne()
     {
-        coder.convertRunning += A;
-        coder.convertRunning += B;
-        coder.convertRunning -= A;
+        coder.convertRunning += FirstProgress;
+        coder.convertRunning += SecondProgress;
+        coder.convertRunning -= FirstProgress;
         coder.convertFile();
         Assert.NotEmpty(calls);
-        Assert.All(calls, call => Assert.Equal("B", call));
+        Assert.All(calls, call => Assert.Equal("second", call));
     }
 
     [Fact]
     public void RemovingTheLastHandlerReleasesTheConnectionAndSubscribingAgainWorks()
     {
-        coder.convertRunning += A;
+        coder.convertRunning += FirstProgress;
         coder.finsihTranscode += Finished;
-        coder.convertRunning -= A;
-        coder.convertRunning += A;
+        coder.convertRunning -= FirstProgress;
+        coder.convertRunning += FirstProgress;
         Assert.Equal(1, standIn.connectionPointsFound);
         coder.finsihTranscode -= Finished;
-        coder.convertRunning -= A;
+        coder.convertRunning -= FirstProgress;
         coder.finsihTranscode += Finished;
         Assert.Equal(2, standIn.connectionPointsFound);
         coder.finsihTranscode -= Finished;
@@ -94,21 +94,21 @@ public class VideoCoderXTests : IClassFixture<Clip>, IDisposable
     [Fact]
     public void RemovingAHandlerThatWasNeverAddedChangesNothing()
     {
-        coder.convertRunning -= B;
+        coder.convertRunning -= SecondProgress;
         coder.finsihTranscode += Finished;
-        coder.convertRunning += A;
-        coder.convertRunning -= B;
+        coder.convertRunning += FirstProgress;
+        coder.convertRunning -= SecondProgress;
         coder.finsihTranscode -= Finished;
         Assert.Equal(1, standIn.AdvisedSinks);
         coder.convertFile();
         Assert.NotEmpty(calls);
-        Assert.All(calls, call => Assert.Equal("A", call));
+        Assert.All(calls, call => Assert.Equal("first", call));
     }
 
     [Fact]
     public void ReleaseEndsEverySubscription()
     {
-        coder.convertRunning += A;
+        coder.convertRunning += FirstProgress;
         coder.finsihTranscode += Finished;
         standIn.Release();
         Assert.Equal(0, standIn.AdvisedSinks);
